@@ -90,10 +90,17 @@ namespace GartaFen
 			DateTime AfterWards = ThisMoment.Add(duration);
 
 			// This busy-waits while pumping the message loop, so other UI events can run, and can
-			// re-enter, before delay returns.
+			// re-enter, before delay returns. Only the UI thread (the one with a WinForms
+			// synchronization context) pumps: a worker has no events of its own, and under Mono its
+			// DoEvents would take the UI thread's X events and hang it.
+			bool isUiThread = System.Threading.SynchronizationContext.Current is System.Windows.Forms.WindowsFormsSynchronizationContext;
 			while (AfterWards >= ThisMoment) {
 				try {
-					System.Windows.Forms.Application.DoEvents();
+					if (isUiThread) {
+						System.Windows.Forms.Application.DoEvents();
+					} else {
+						System.Threading.Thread.Sleep(1);
+					}
 				} catch (AccessViolationException e) {
 					Console.WriteLine("delay() ex.Message : [" + e.Message + "]\n");
 				}

@@ -1,13 +1,14 @@
 namespace GartaFen
 {
     /// <summary>
-    /// Process-wide settings. Server addresses are fixed, and the user choices are loaded by
+    /// Process-wide settings. Server addresses are read once from the settings
+    /// (CrewLabel_ServerUrl, CrewLabel_QaServerUrl), and the user choices are loaded by
     /// RestoreSettings.
     /// </summary>
     static public class GlobalApplication
     {
-        static private string OP_WEB_SERVER_IP = "https://orders.example";
-        static private string QA_WEB_SERVER_IP = "https://dev.orders.example";
+        static private string OP_WEB_SERVER_IP = DreamyUtils.Reg.SettingValue_GET("CrewLabel_ServerUrl", "https://orders.example");
+        static private string QA_WEB_SERVER_IP = DreamyUtils.Reg.SettingValue_GET("CrewLabel_QaServerUrl", "https://dev.orders.example");
 
         static private string API_PREFIX = "/api";
         static private string API_VERSION = "/v1";

@@ -7,7 +7,6 @@ using System.Management;
 using System.Windows.Forms;
 using Zen.Barcode;
 using DreamyControls;
-using DreamyControls.Js;
 using DreamyUtils;
 
 namespace GartaFen {

@@ -198,7 +198,7 @@ namespace GartaFen
         public void loadEnglishControl()
         {
             sTitle                      = getString("main_title");
-            this.Text 					= sTitle;
+            this.Text 					= string.Format("[{0}] {1}", sBranchName, sTitle);
             label7.Text 				= getString("main_Search");
             label6.Text 				= getString("main_Print");
             groupBox5.Text 				= getString("main_Filter");
@@ -473,6 +473,12 @@ namespace GartaFen
 
         private void updateTable()
         {
+            // The workers ask for the rebuild; the list itself is only touched on the UI thread.
+            if (InvokeRequired)
+            {
+                Invoke(new MethodInvoker(updateTable));
+                return;
+            }
             // An empty order list leaves whatever the list view already shows, including the count
             // labels.
             if (mOrderArray.Count == 0) return;
@@ -650,6 +656,13 @@ namespace GartaFen
         }
         public void printText(String str)
         {
+            // Workers log too. The text box is only touched on the UI thread: under Mono a worker's
+            // scroll waits for an X event that the UI thread takes, and both hang.
+            if (tbOutput.InvokeRequired)
+            {
+                tbOutput.Invoke(new Action<string>(printText), str);
+                return;
+            }
             try
             {
                 // Newlines and carriage returns at the ends are trimmed, so every message takes

@@ -1,7 +1,18 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace GartaFen {
+    static class Program {
+        [STAThread]
+        static void Main() {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new PrintLabelMainForm());
+        }
+    }
+
     /// <summary>
     /// Static catalogue of every item the service prices, each identified by a numeric code; all
     /// three lookups below scan the same list in its declared order.
