@@ -8,11 +8,7 @@ PORT="${ORDERS_PORT:-8090}"
 APP=src/bin/Debug/net48/GartaFen.exe
 [ -f "$APP" ] || dotnet build GartaFen.sln
 
-# The label printer: a CUPS queue that writes PDFs into ~/PDF.
-pgrep -x cupsd >/dev/null || cupsd
-for _ in 1 2 3 4 5; do lpstat -r >/dev/null 2>&1 && break; sleep 1; done
-lpstat -p LabelPrinter >/dev/null 2>&1 || lpadmin -p LabelPrinter -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
-lpstat -d 2>/dev/null | grep -q ': ' || lpadmin -d LabelPrinter
+bash stubs/printer.sh
 
 # The orders service stand-in.
 if ! curl -s -o /dev/null "http://127.0.0.1:$PORT/api/v1/fly/time"; then

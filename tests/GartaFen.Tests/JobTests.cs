@@ -1,0 +1,272 @@
+using System;
+using System.Diagnostics;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DreamyUtils;
+using GartaFen;
+using Xunit;
+using static Ui;
+
+/// <summary>
+/// One test a job of shared/JOBS.md, each through the forms as the program joins them.
+/// </summary>
+[Collection("App")]
+public class JobTests
+{
+    public JobTests() { AppFixture.ResetSettings(); }
+
+    [Fact]
+    public void Start_RestoresSettingsAndIsReady()
+    {
+        using (PrintLabelMainForm form = OpenMainForm())
+        {
+            Assert.Equal("[KR_CW01] DalneLin - 라벨 출력 시스템 R.330", form.Text);
+            Assert.Equal("주문 조회", Find<Button>(form, "btnSearch").Text);
+            Assert.Contains("PaperName: ", Log(form));
+            Assert.EndsWith("DalneLin Label Print Ready. [ v1.1.2025 R.330 (2025-05-26) ]", Log(form));
+            Assert.Equal("READY", form.StatusText);
+        }
+    }
+
+    [Fact]
+    public void Preferences_OkSavesAndReloadsEachValue_CancelSavesNothing()
+    {
+        using (var dialog = new SettingForm())
+        {
+            dialog.Show();
+            Find<TextBox>(dialog, "tbApiKey").Text = "new-key";
+            Find<TextBox>(dialog, "tbBranchName").Text = "TH_BK02";
+            Find<CheckBox>(dialog, "cbShowBranch").Checked = true;
+            Find<CheckBox>(dialog, "cbShowPrice").Checked = false;
+            Find<CheckBox>(dialog, "cbShowPropWnd").Checked = true;
+            Find<ComboBox>(dialog, "cbLanguage").SelectedIndex = 1;
+            Find<ComboBox>(dialog, "cbCountry").SelectedIndex = 1;
+            Find<Button>(dialog, "btnOK").PerformClick();
+            Assert.True(dialog.bIsOK);
+        }
+        Assert.Equal("new-key", Reg.SettingValue_GET("CrewLabel_Apikey", ""));
+        Assert.Equal("TH_BK02", GlobalApplication.BranchName);
+        Assert.True(GlobalApplication.ShowHeaderBranch);
+        Assert.False(GlobalApplication.ShowHeaderPrice);
+        Assert.True(GlobalApplication.ShowPropWnd);
+        Assert.Equal("en", GlobalApplication.Language);
+        Assert.Equal("TH", GlobalApplication.Country);
+
+        using (var dialog = new SettingForm())
+        {
+            dialog.Show();
+            Find<TextBox>(dialog, "tbBranchName").Text = "changed";
+            Find<Button>(dialog, "btnCancel").PerformClick();
+            Assert.False(dialog.bIsOK);
+        }
+        Assert.Equal("TH_BK02", Reg.SettingValue_GET("CrewLabel_BranchName", ""));
+    }
+
+    [Fact]
+    public void ServerStatus_OnlineWithTime_SvcErrForARejectedKey()
+    {
+        using (PrintLabelMainForm form = OpenMainForm())
+        {
+            ToolStripItem status = Item(form, "tsbServerStatus");
+            Assert.Equal("ONLINE", status.Text);
+            Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d$", Item(form, "tssSvrTime").Text);
+
+            GlobalApplication.UserApiKey = "wrong-key";
+            status.PerformClick();
+            Pump(() => status.Text == "SVC ERR");
+            Pump(() => Log(form).EndsWith("Invalid API key"));
+        }
+    }
+
+    [Fact]
+    public void SearchOrders_FillsTheListAndSavesTheReply()
+    {
+        string replyFile = Path.Combine(Application.StartupPath, "crew_print");
+        File.Delete(replyFile);
+        using (PrintLabelMainForm form = OpenWithOrders())
+        {
+            // Collect and deliver are checked by the search, others not: 6 of the 9 orders.
+            Assert.Equal(6, List(form).Items.Count);
+            Assert.Contains("OK - 9 results.", Log(form));
+            Assert.Equal(9, Regex.Matches(File.ReadAllText(replyFile), "\"code\"").Count);
+            Assert.Equal("1779", Reg.SettingValue_GET("CrewLabel_CrewCode", ""));
+
+            GlobalApplication.UserApiKey = "wrong-key";
+            Find<Button>(form, "btnSearch").PerformClick();
+            Pump(() => Log(form).Contains("ERROR! - "));
+        }
+    }
+
+    [Fact]
+    public void Filter_TypesBoxesAndPresetsNarrowTheList()
+    {
+        using (PrintLabelMainForm form = OpenWithOrders())
+        {
+            Find<Button>(form, "btnCheckAll").PerformClick();
+            Settle();
+            Assert.Equal(9, List(form).Items.Count);
+
+            Find<Button>(form, "btnCheckDeliver").PerformClick();
+            Settle();
+            Assert.Equal(new[] { "801", "802", "900" }, Column(form, 3));
+
+            Find<Button>(form, "btnCheckAll").PerformClick();
+            Find<TextBox>(form, "tbFilterStatus").Text = "200|1000,402";
+            Find<TextBox>(form, "tbFilterName").Text = "김,윤";
+            Settle();
+            Assert.Equal(new[] { "200", "1000" }, Column(form, 3));
+
+            Find<Button>(form, "btnFilterClear").PerformClick();
+            Find<Button>(form, "btnFiltersCollect").PerformClick();
+            Settle();
+            Assert.Equal(MyUtils.GetCurDate2(), Find<TextBox>(form, "tbFilterDateC").Text);
+            Assert.Equal(new[] { "56811101", "56811102" }, Column(form, 1));
+
+            Find<Button>(form, "btnFiltersDeliver").PerformClick();
+            Settle();
+            Assert.Equal(new[] { "56811104", "56811105" }, Column(form, 1));
+
+            Find<Button>(form, "btnFilterClear").PerformClick();
+            Find<Button>(form, "btnFiltersBonglim").PerformClick();
+            Settle();
+            Assert.Equal(new[] { "56811104" }, Column(form, 1));
+        }
+    }
+
+    [Fact]
+    public void List_SortsChecksAndShowsTheOrder()
+    {
+        using (PrintLabelMainForm form = OpenWithOrders())
+        {
+            Find<Button>(form, "btnCheckAll").PerformClick();
+            Settle();
+            ListView list = List(form);
+
+            // Status sorts as a number; a second click reverses.
+            Call(form, "lvList_ColumnClick", list, new ColumnClickEventArgs(3));
+            Assert.Equal(new[] { "200", "201", "202", "301", "402", "801", "802", "900", "1000" }, Column(form, 3));
+            Call(form, "lvList_ColumnClick", list, new ColumnClickEventArgs(3));
+            Assert.Equal("1000", Column(form, 3)[0]);
+
+            // The header checkbox checks all, Select NONE unchecks all.
+            Call(form, "lvList_ColumnClick", list, new ColumnClickEventArgs(0));
+            Assert.Equal(9, list.CheckedItems.Count);
+            Assert.Equal("9 Orders", Find<Label>(form, "lbSelCnt").Text);
+            Find<Button>(form, "btnSelectNone").PerformClick();
+            Assert.Empty(list.CheckedItems);
+
+            ListViewItem row = list.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "56811104");
+            row.Selected = true;
+            Assert.True(row.Checked);
+            Assert.Contains("Status: 배송 배정 (801)", Find<TextBox>(form, "tbDetail").Text);
+            Assert.EndsWith("101 정장상의, 102 정장하의, 3001 생활빨래", Log(form));
+        }
+    }
+
+    [Fact]
+    public void Printers_ListSelectsTheDefaultAndShowsItsStatus()
+    {
+        using (PrintLabelMainForm form = OpenMainForm())
+        {
+            var devices = (ToolStripComboBox)Item(form, "tscbDevices");
+            Item(form, "tsbRefresh").PerformClick();
+            Assert.Equal(new PrinterSettings().PrinterName, devices.SelectedItem);
+
+            devices.SelectedItem = "LabelPrinter";
+            Item(form, "tsbSelectPrinter").PerformClick();
+            Assert.Equal("READY", Item(form, "tslDeviceStatus").Text);
+            Assert.EndsWith("Set Default Printer - LabelPrinter", Log(form));
+            Assert.Contains("LabelPrinter", Run("lpstat", "-d"));
+        }
+    }
+
+    [Fact]
+    public void Preview_OnePagePerCheckedOrder_NoneCheckedIsAnError()
+    {
+        using (PrintLabelMainForm form = OpenWithOrders())
+        {
+            Item(form, "tsbPreview").PerformClick();
+            Assert.EndsWith("ERROR: 선택된 주문이 없습니다.", Log(form));
+
+            List(form).Items[1].Checked = List(form).Items[4].Checked = true;
+            foreach (bool delivery in new[] { false, true })
+            {
+                // What the preview dialog does with the document.
+                var document = Field<PrintDocument>(form, "pd");
+                var preview = new PreviewPrintController();
+                document.PrintController = preview;
+                SetField(form, "bDeliveryPrintMode", delivery);
+                document.Print();
+                Assert.Equal(2, preview.GetPreviewPageInfo().Length);
+            }
+        }
+    }
+
+    [Fact]
+    public void Print_WritesOneLabelPagePerCheckedOrder()
+    {
+        string pdfDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
+        DateTime started = DateTime.Now.AddSeconds(-1);
+        using (PrintLabelMainForm form = OpenWithOrders())
+        {
+            List(form).Items[0].Checked = List(form).Items[1].Checked = List(form).Items[3].Checked = true;
+            // What Print Collect runs once the paper notice and the print dialog are through.
+            Call(form, "btnPrint_Click");
+            Assert.Equal("DONE", form.StatusText);
+        }
+        string pdf = null;
+        Pump(() => (pdf = Directory.Exists(pdfDir) ? Directory.GetFiles(pdfDir, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) >= started) : null) != null, 60000);
+        Pump(() => Regex.IsMatch(Run("pdfinfo", pdf), @"Pages:\s+3"), 10000);
+    }
+
+    [Fact]
+    public void Language_SwitchReloadsTheLabelsAndIsSaved()
+    {
+        using (PrintLabelMainForm form = OpenMainForm())
+        {
+            var language = (ToolStripComboBox)Item(form, "tscbLang");
+            language.SelectedIndex = 1;
+            Assert.Equal("Search Order", Find<Button>(form, "btnSearch").Text);
+            Assert.Equal("en", Reg.SettingValue_GET("CrewLabel_Language", ""));
+            language.SelectedIndex = 0;
+            Assert.Equal("주문 조회", Find<Button>(form, "btnSearch").Text);
+            Assert.Equal("ko", Reg.SettingValue_GET("CrewLabel_Language", ""));
+        }
+    }
+
+    [Fact]
+    public void ViewOptions_SavedFontAndFullScreenComeBackAtStart()
+    {
+        using (PrintLabelMainForm form = OpenMainForm())
+        {
+            Item(form, "tsbFullScreen").PerformClick();
+            Assert.True(Find<SplitContainer>(form, "splitContainer1").Panel2Collapsed);
+            Item(form, "tsbShowPropWnd").PerformClick();
+            Assert.False(Find<SplitContainer>(form, "splitContainer2").Panel2Collapsed);
+        }
+        Reg.SettingValue_SET("CrewLabel_FontFace", "DejaVu Sans");
+        Reg.SettingValue_SET("CrewLabel_FontSize", "14");
+        using (PrintLabelMainForm form = OpenMainForm())
+        {
+            Assert.True(((ToolStripButton)Item(form, "tsbFullScreen")).Checked);
+            Assert.True(Find<SplitContainer>(form, "splitContainer1").Panel2Collapsed);
+            Assert.Equal("DejaVu Sans, 14pt", Find<Button>(form, "btnSetFont").Text);
+        }
+    }
+
+    private static string[] Column(Form form, int index) =>
+        List(form).Items.Cast<ListViewItem>().Select(i => i.SubItems[index].Text).ToArray();
+
+    private static string Run(string file, string args)
+    {
+        using (Process p = Process.Start(new ProcessStartInfo(file, "\"" + args + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+        {
+            string output = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return output;
+        }
+    }
+}
