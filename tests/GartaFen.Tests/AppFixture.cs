@@ -54,9 +54,10 @@ public class AppFixture : IDisposable
     /// </summary>
     public static void ResetSettings()
     {
-        foreach (string name in new[] { "CrewLabel_CrewCode", "CrewLabel_FontFace", "CrewLabel_FontSize", "CrewLabel_FullScreen",
-                                        "CrewLabel_UseQa", "ShowCol_Branch", "ShowCol_AddrD", "ShowCol_Price", "ShowCol_PayDate", "ShowCol_ShowPropWnd" })
-            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(KeyPath)) key.DeleteValue(name, false);
+        using (RegistryKey key = Registry.CurrentUser.CreateSubKey(KeyPath))
+            foreach (string name in new[] { "CrewLabel_CrewCode", "CrewLabel_FontFace", "CrewLabel_FontSize", "CrewLabel_FullScreen",
+                                            "CrewLabel_UseQa", "ShowCol_Branch", "ShowCol_AddrD", "ShowCol_Price", "ShowCol_PayDate", "ShowCol_ShowPropWnd" })
+                key.DeleteValue(name, false);
         Reg.SettingValue_SET("CrewLabel_Apikey", ApiKey);
         Reg.SettingValue_SET("CrewLabel_BranchName", "KR_CW01");
         Reg.SettingValue_SET("CrewLabel_Language", "ko");
