@@ -111,15 +111,6 @@ public static class Ui
         }
     }
 
-    /// <summary>
-    /// Lets the filter's 300 ms debounce and the rebuild run.
-    /// </summary>
-    public static void Settle(int ms = 900)
-    {
-        var watch = Stopwatch.StartNew();
-        Pump(() => watch.ElapsedMilliseconds > ms);
-    }
-
     public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
     public static ListView List(Form form) => Find<ListView>(form, "lvList");

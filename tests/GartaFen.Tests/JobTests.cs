@@ -72,7 +72,8 @@ public class JobTests
         {
             ToolStripItem status = Item(form, "tsbServerStatus");
             Assert.Equal("ONLINE", status.Text);
-            Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d$", Item(form, "tssSvrTime").Text);
+            // The worker sets the status before the time, so wait for the time as well.
+            Pump(() => Regex.IsMatch(Item(form, "tssSvrTime").Text, @"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d$"));
 
             GlobalApplication.UserApiKey = "wrong-key";
             status.PerformClick();
@@ -106,33 +107,27 @@ public class JobTests
         using (PrintLabelMainForm form = OpenWithOrders())
         {
             Find<Button>(form, "btnCheckAll").PerformClick();
-            Settle();
-            Assert.Equal(9, List(form).Items.Count);
+            Pump(() => List(form).Items.Count == 9);
 
             Find<Button>(form, "btnCheckDeliver").PerformClick();
-            Settle();
-            Assert.Equal(new[] { "801", "802", "900" }, Column(form, 3));
+            Expect(form, 3, "801", "802", "900");
 
             Find<Button>(form, "btnCheckAll").PerformClick();
             Find<TextBox>(form, "tbFilterStatus").Text = "200|1000,402";
             Find<TextBox>(form, "tbFilterName").Text = "김,윤";
-            Settle();
-            Assert.Equal(new[] { "200", "1000" }, Column(form, 3));
+            Expect(form, 3, "200", "1000");
 
             Find<Button>(form, "btnFilterClear").PerformClick();
             Find<Button>(form, "btnFiltersCollect").PerformClick();
-            Settle();
             Assert.Equal(MyUtils.GetCurDate2(), Find<TextBox>(form, "tbFilterDateC").Text);
-            Assert.Equal(new[] { "56811101", "56811102" }, Column(form, 1));
+            Expect(form, 1, "56811101", "56811102");
 
             Find<Button>(form, "btnFiltersDeliver").PerformClick();
-            Settle();
-            Assert.Equal(new[] { "56811104", "56811105" }, Column(form, 1));
+            Expect(form, 1, "56811104", "56811105");
 
             Find<Button>(form, "btnFilterClear").PerformClick();
             Find<Button>(form, "btnFiltersBonglim").PerformClick();
-            Settle();
-            Assert.Equal(new[] { "56811104" }, Column(form, 1));
+            Expect(form, 1, "56811104");
         }
     }
 
@@ -142,7 +137,7 @@ public class JobTests
         using (PrintLabelMainForm form = OpenWithOrders())
         {
             Find<Button>(form, "btnCheckAll").PerformClick();
-            Settle();
+            Pump(() => List(form).Items.Count == 9);
             ListView list = List(form);
 
             // Status sorts as a number; a second click reverses.
@@ -256,6 +251,12 @@ public class JobTests
             Assert.Equal("DejaVu Sans, 14pt", Find<Button>(form, "btnSetFont").Text);
         }
     }
+
+    /// <summary>
+    /// Waits for the filter's 300 ms debounce and the worker's rebuild to show the expected column.
+    /// </summary>
+    private static void Expect(Form form, int index, params string[] expected) =>
+        Pump(() => Column(form, index).SequenceEqual(expected));
 
     private static string[] Column(Form form, int index) =>
         List(form).Items.Cast<ListViewItem>().Select(i => i.SubItems[index].Text).ToArray();
