@@ -1431,6 +1431,9 @@ namespace GartaFen
 
         private void previewLabel()
         {
+            // With a StandardPrintController the preview control puts in its own preview controller;
+            // the one a print dialog leaves on pd would send the preview's pages to the printer.
+            pd.PrintController = new System.Drawing.Printing.StandardPrintController();
             printPreviewDialog1.Document = pd;
             printPreviewDialog1.UseAntiAlias = true;
             printPreviewDialog1.Name = "Label Print Preview";

@@ -96,7 +96,9 @@ public static class Ui
         PrintLabelMainForm form = OpenMainForm();
         Find<TextBox>(form, "tbCrewCode").Text = "1779";
         Find<Button>(form, "btnSearch").PerformClick();
-        Pump(() => Find<Label>(form, "lbResultCnt").Text == "(9)" && List(form).Items.Count > 0);
+        // The search also sets the filter boxes, whose debounced rebuild comes after the fetch's.
+        Pump(() => Find<Label>(form, "lbResultCnt").Text == "(9)" && List(form).Items.Count > 0
+                   && !Field<System.Windows.Forms.Timer>(form, "timerFilter").Enabled && !Field<bool>(form, "bUpdateTable"));
         return form;
     }
 
@@ -108,6 +110,20 @@ public static class Ui
             Assert.True(watch.ElapsedMilliseconds < timeoutMs, "timed out waiting for the form");
             Application.DoEvents();
             Thread.Sleep(10);
+        }
+    }
+
+    /// <summary>
+    /// Runs the action while <paramref name="answer"/> is handed each open modal box every 50 ms,
+    /// until the action returns.
+    /// </summary>
+    public static void WithModals(Action action, Action<Form> answer)
+    {
+        using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+        {
+            timer.Tick += (sender, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) answer(box); };
+            timer.Start();
+            action();
         }
     }
 
@@ -129,9 +145,6 @@ public static class Ui
 
     public static T Field<T>(object target, string name) =>
         (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-
-    public static void SetField(object target, string name, object value) =>
-        target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 
     public static object Call(object target, string name, params object[] args) =>
         target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);

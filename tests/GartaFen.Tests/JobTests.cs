@@ -187,15 +187,19 @@ public class JobTests
             Assert.EndsWith("ERROR: 선택된 주문이 없습니다.", Log(form));
 
             List(form).Items[1].Checked = List(form).Items[4].Checked = true;
-            foreach (bool delivery in new[] { false, true })
+            // Set Printer -> OK first: the print dialog leaves its own controller on the document.
+            WithModals(() => Item(form, "tsbPrinterSetting").PerformClick(), box => box.AcceptButton.PerformClick());
+            foreach (string button in new[] { "tsbPreview", "tsbPreviewDelivery" })
             {
-                // What the preview dialog does with the document.
-                var document = Field<PrintDocument>(form, "pd");
-                var preview = new PreviewPrintController();
-                document.PrintController = preview;
-                SetField(form, "bDeliveryPrintMode", delivery);
-                document.Print();
-                Assert.Equal(2, preview.GetPreviewPageInfo().Length);
+                PreviewPageInfo[] pages = null;
+                var watch = Stopwatch.StartNew();
+                WithModals(() => Item(form, button).PerformClick(), box =>
+                {
+                    var preview = box as PrintPreviewDialog;
+                    if (preview == null) box.AcceptButton.PerformClick(); // the paper notice
+                    else if ((pages = Field<PreviewPageInfo[]>(preview.PrintPreviewControl, "page_infos")) != null || watch.ElapsedMilliseconds > 10000) preview.Close();
+                });
+                Assert.Equal(2, pages?.Length);
             }
         }
     }
