@@ -335,7 +335,7 @@ namespace GartaFen
 
 			// Falls back to the input when every part was stripped, so the caller never gets an
 			// empty result for a non-empty address.
-			if (string.IsNullOrEmpty(addresstTh)) {
+			if (string.IsNullOrWhiteSpace(addresstTh)) {
 				addresstTh = poc_locker_addr;
 			}
 

@@ -261,13 +261,16 @@ namespace GartaFen {
 
         #region PrintDocument event
         private void printDocument1_BeginPrint(object sender, PrintEventArgs e) {
+            // Each print or preview run starts again at the first page.
+            _pageNum = 0;
         }
 
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e) {
 
             string curPath = Directory.GetCurrentDirectory();
-            string parentPath = Directory.GetParent(curPath).ToString();
-            string grandParentPath = Directory.GetParent(parentPath).ToString();
+            // At a drive root there is no parent: the path itself stands in.
+            string parentPath = Directory.GetParent(curPath)?.ToString() ?? curPath;
+            string grandParentPath = Directory.GetParent(parentPath)?.ToString() ?? parentPath;
 
             Image lboBwImage = Properties.Resources.logo_br;
             // A new QR image is built for every page; the code drawn is the same constant each
@@ -283,22 +286,26 @@ namespace GartaFen {
             Font font = new System.Drawing.Font("맑은 고딕", 9);
 
             e.Graphics.DrawString(quality, font, Brushes.Red, pointf);
+            font.Dispose();
 
             pointf = new PointF(10, 70);
             quality = "글4 JS2018098";
             font = new System.Drawing.Font("맑은 고딕", 9);
             e.Graphics.DrawString(quality, font, Brushes.Black, pointf);
+            font.Dispose();
 
             pointf = new PointF(10, 90);
             quality = "글5 2016-5";
             font = new System.Drawing.Font("HY견명조", 9);
             e.Graphics.DrawString(quality, font, Brushes.Black, pointf);
+            font.Dispose();
 
             // 2차원코드
             e.Graphics.DrawImage(qrImage, 10, 150, 110, 110);
+            lboBwImage.Dispose();
+            qrImage.Dispose();
 
-            // _pageNum is never reset, so only the first print or preview run gets two pages;
-            // every later run stops after one page.
+            // Two pages a run: BeginPrint resets _pageNum.
             if (++_pageNum < 2)
             {
                 e.HasMorePages=true;

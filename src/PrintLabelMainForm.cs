@@ -301,9 +301,9 @@ namespace GartaFen
         }
 
         /// <summary>
-        /// Hiding a column sets its width to 0 and keeps the old width as a string in Tag. Showing
-        /// it restores that width, at least 20, or 70 when nothing was stored. A column that
-        /// already has a width is left unchanged.
+        /// Hiding a column sets its width to 0 and keeps the old width as a string in Tag; hiding a
+        /// hidden column keeps the stored width. Showing it restores that width, at least 20, or 70
+        /// when nothing was stored. A column that already has a width is left unchanged.
         /// </summary>
         private void showColHeader(ColumnHeader ch, bool bShow)
         {
@@ -314,7 +314,8 @@ namespace GartaFen
             }
             else
             {
-                ch.Tag = ch.Width.ToString();
+                if (ch.Width != 0)
+                    ch.Tag = ch.Width.ToString();
                 ch.Width = 0;
             }
         }
@@ -425,9 +426,9 @@ namespace GartaFen
             {
                 return;
             }
-            // The list is emptied before the request, so a failed or rejected call leaves no
-            // orders, and updateTable then returns without touching the list view.
-            mOrderArray.Clear();
+            // The list is replaced by an empty one before the request, so a failed or rejected call
+            // leaves no orders, and a rebuild still reading the old list is not disturbed.
+            mOrderArray = new ArrayList();
 
             using (WebClient wc = new WebClient())
             {
@@ -454,7 +455,7 @@ namespace GartaFen
                         // into a new ArrayList rather than filled in place.
                         mOrderArray = new ArrayList(result.result);
 
-                        lbResultCnt.Text = "(" + result.result.Count + ")";
+                        Invoke(new MethodInvoker(() => lbResultCnt.Text = "(" + result.result.Count + ")"));
                     }
                     else
                     { 
@@ -479,9 +480,14 @@ namespace GartaFen
                 Invoke(new MethodInvoker(updateTable));
                 return;
             }
-            // An empty order list leaves whatever the list view already shows, including the count
-            // labels.
-            if (mOrderArray.Count == 0) return;
+            // An empty order list empties the list view, so no earlier crew's orders stay in it.
+            if (mOrderArray.Count == 0)
+            {
+                lvList.Items.Clear();
+                printStatus("0 Items.");
+                lbSelCnt.Text = "0 Results.";
+                return;
+            }
             
             ArrayList lvArray = new ArrayList();
             bool bContinue = true;
@@ -687,11 +693,13 @@ namespace GartaFen
 
         private void loadingCircleStart()
         {
+            if (InvokeRequired) { Invoke(new MethodInvoker(loadingCircleStart)); return; }
             loadingCircle.Visible = loadingCircle.Active = true;
         }
 
         private void loadingCircleStop()
         {
+            if (InvokeRequired) { Invoke(new MethodInvoker(loadingCircleStop)); return; }
             loadingCircle.Visible = loadingCircle.Active = false;
         }
         private void tsbPreference_Click(object sender, EventArgs e)
@@ -748,27 +756,37 @@ namespace GartaFen
                     }
                     string json = Encoding.UTF8.GetString(wc.DownloadData(strUrl));
                     var result = Newtonsoft.Json.JsonConvert.DeserializeObject<CServerTimeResponse>(json);
+                    // This runs in the status worker: the toolbar is only touched on the UI thread.
                     if (!result.success)
                     {
-                        tsbServerStatus.Text = "SVC ERR";
-                        tsbServerStatus.BackColor = Color.Red;
-                        tsbServerStatus.ForeColor = Color.White;
+                        Invoke(new MethodInvoker(() =>
+                        {
+                            tsbServerStatus.Text = "SVC ERR";
+                            tsbServerStatus.BackColor = Color.Red;
+                            tsbServerStatus.ForeColor = Color.White;
+                        }));
                         printText(result.result);
                     }
                     else
                     {
-                        tsbServerStatus.Text = "ONLINE";
-                        tsbServerStatus.BackColor = Color.Blue;
-                        tsbServerStatus.ForeColor = Color.White;
+                        Invoke(new MethodInvoker(() =>
+                        {
+                            tsbServerStatus.Text = "ONLINE";
+                            tsbServerStatus.BackColor = Color.Blue;
+                            tsbServerStatus.ForeColor = Color.White;
 
-                        tssSvrTime.Text = result.result;
+                            tssSvrTime.Text = result.result;
+                        }));
                     }
                 }
                 catch (Exception e)
                 {
-                    tsbServerStatus.Text = "Server ERR";
-                    tsbServerStatus.BackColor = Color.Red;
-                    tsbServerStatus.ForeColor = Color.White;
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        tsbServerStatus.Text = "Server ERR";
+                        tsbServerStatus.BackColor = Color.Red;
+                        tsbServerStatus.ForeColor = Color.White;
+                    }));
                     printText(e.Message);
                 }
             }
@@ -968,13 +986,13 @@ namespace GartaFen
                 if (bUpdateTable)
                 {
                     _isUpdating = true;
+                    // Clear the request before the rebuild, so a request raised during the
+                    // rebuild is queued rather than dropped.
+                    bUpdateTable = false;
                     loadingCircleStart();
                     updateTable();
                     loadingCircleStop();
                     _isUpdating = false;
-                    // Clear the request only after the rebuild, so a request raised during the
-                    // rebuild is dropped rather than queued.
-                    bUpdateTable = false;
                 }
                 delay(100);
             } // loop forever
@@ -1336,6 +1354,8 @@ namespace GartaFen
 
         private void tsbSelectPrinter_Click(object sender, EventArgs e)
         {
+            // Nothing happens until a printer is chosen in the device list.
+            if (tscbDevices.SelectedItem == null) return;
             PrinterSys txtPrint = new PrinterSys(tscbDevices.SelectedItem.ToString());
             string status = txtPrint.getStatus().ToString().ToUpper();
             tsslPrinterStatus.Text = "| [" + tscbDevices.SelectedItem.ToString() + "] " + status;
@@ -1591,6 +1611,8 @@ namespace GartaFen
 
         private void printLabel_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
+            // Cancel in the progress dialog clears isPrinting: the job ends without further labels.
+            if (!isPrinting) { e.Cancel = true; return; }
             RectangleF pageBounds = e.PageSettings.PrintableArea;
 
             // The print engine calls this once per page. Each call draws the checked row at index
@@ -1775,6 +1797,7 @@ namespace GartaFen
                     int imgPosX = printableWidth - imgWidth - paddingPX+5;
                     Image imgTag = GartaFen.Properties.Resources.wash_fold;
                     bgr.DrawImage(imgTag, imgPosX, rect1.Y, imgWidth, imgHeight);
+                    imgTag.Dispose();
                 }
             }
 
@@ -1790,6 +1813,8 @@ namespace GartaFen
                 rect1.Height = positionY;
                 bgr.DrawString(text, _fontNormal, _brshNormal, rect1, strFormatLT);
             }
+            logoImg?.Dispose();
+            qrBmp?.Dispose();
         }
 
         private void DoDrawLabel_Collect_Th(System.Drawing.Printing.PrintPageEventArgs e, OrderInfo oi)
@@ -1830,7 +1855,9 @@ namespace GartaFen
             int qrCodeX = printableWidth/2 + (printableWidth/2-qrCodeW)/2;
             // The Thai collection QR sits below the logo with a 30-pixel gap: 10 + 18 + 30 = 58.
             int qrCodeY = 10+logoHeight+30;
-            bgr.DrawImage(qrBmp, qrCodeX, qrCodeY, qrCodeW, qrCodeH);
+            // An order without a customer code has no QR.
+            if (qrBmp != null)
+                bgr.DrawImage(qrBmp, qrCodeX, qrCodeY, qrCodeW, qrCodeH);
 
             // ===== QR  CODE ======
             text = "" + oi.customerCode;
@@ -1906,6 +1933,8 @@ namespace GartaFen
                 rect2.Height = positionY;
                 bgr.DrawString(text, _fontNormal, _brshNormal, rect2, strFormatLT);
             }
+            logoImg?.Dispose();
+            qrBmp?.Dispose();
         }
 
 
@@ -2054,8 +2083,9 @@ namespace GartaFen
             text += string.Format("수거일/배달일: {0}/{1}\r\n", convertDateStr(oi.collectedDate, "MM.dd(ddd)"), convertDateStr(oi.deliveryDate, "MM.dd(ddd)"));
             text += string.Format("수거지: {0}\r\n", MyUtils.GetAddressAbbr(MyUtils.Order_GetCWPocAddr(oi.address.Replace("\n", "").Replace("\r",""), false)));
             text += "-------------------------------\r\n";
-            // The price is cast to int, so any fractional part is dropped on the label.
-            text += string.Format("결제: {0}원/ {1}\r\n", (int)oi.price.Value, convertDateStr(oi.paymentDate, "yyyy-MM-dd HH:mm:ss"));
+            // The price is cast to int, so any fractional part is dropped on the label; a missing
+            // price shows as 0, as in the list.
+            text += string.Format("결제: {0}원/ {1}\r\n", (int)(oi.price ?? 0), convertDateStr(oi.paymentDate, "yyyy-MM-dd HH:mm:ss"));
             text += string.Format("세탁: 총 {0}벌\r\n", oi.itemCount);
 
             rect1.Y = posListY + 10;
@@ -2063,6 +2093,8 @@ namespace GartaFen
             positionY = (int)bgr.MeasureString(text, _fontNormal, rect1.Width, strFormatLT).Height + 1;
             rect1.Height = positionY;
             bgr.DrawString(text, _fontInfo, _brshNormal, rect1, strFormatLT);
+            logoImg?.Dispose();
+            qrBmp?.Dispose();
         }
 
         private void DoDrawLabel_Deliver_Th(System.Drawing.Printing.PrintPageEventArgs e, OrderInfo oi)
@@ -2186,7 +2218,7 @@ namespace GartaFen
             text += string.Format("{0}: {1} / {2}\r\n", getString("th_collect_date"), convertDateStr(oi.collectionDate, "MM.dd(ddd) HH:mm"), convertDateStr(oi.collectedDate, "MM.dd(ddd) HH:mm"));
             text += string.Format("{0}: {1}\r\n", getString("th_delivery_date"), convertDateStr(oi.deliveryDate, "MM.dd(ddd) HH:mm"));
             text += "-------------------------------\r\n";
-            text += string.Format("{0}: {1}฿/ {2}\r\n", getString("th_order_payment"), (int)oi.price.Value, convertDateStr(oi.paymentDate, "yyyy-MM-dd HH:mm:ss"));
+            text += string.Format("{0}: {1}฿/ {2}\r\n", getString("th_order_payment"), (int)(oi.price ?? 0), convertDateStr(oi.paymentDate, "yyyy-MM-dd HH:mm:ss"));
             // The two resource strings are joined into one format string, and itemCount fills its
             // {0} placeholder.
             text += string.Format(getString("th_laundry_item") + getString("th_total_item_count"), oi.itemCount);
@@ -2200,6 +2232,8 @@ namespace GartaFen
 
                 bgr.DrawString(text, _fontInfo, _brshNormal, rect1, strFormatLT);
             }
+            logoImg?.Dispose();
+            qrBmp?.Dispose();
         }
 
 

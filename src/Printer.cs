@@ -45,8 +45,8 @@ namespace GartaFen
         printing = 4,
         warmup = 5,
         stop = 6,
-        complete = 7,
-        offline = 8
+        offline = 7,
+        complete = 8
     }
 
     public class PrinterSys : Printer

@@ -45,6 +45,8 @@ public class AppFixture : IDisposable
         Reg.SettingValue_SET("CrewLabel_ServerUrl", "http://127.0.0.1:" + port);
         Reg.SettingValue_SET("CrewLabel_QaServerUrl", "http://127.0.0.1:" + port);
         ResetSettings();
+        // A worker that touches a control fails, as under a debugger on Windows.
+        Control.CheckForIllegalCrossThreadCalls = true;
         // Status names are resolved once, in the language of the first use: Korean, as at start.
         COrderItemStatus.CodeToName(0);
     }
@@ -98,7 +100,8 @@ public static class Ui
         Find<Button>(form, "btnSearch").PerformClick();
         // The search also sets the filter boxes, whose debounced rebuild comes after the fetch's.
         Pump(() => Find<Label>(form, "lbResultCnt").Text == "(9)" && List(form).Items.Count > 0
-                   && !Field<System.Windows.Forms.Timer>(form, "timerFilter").Enabled && !Field<bool>(form, "bUpdateTable"));
+                   && !Field<System.Windows.Forms.Timer>(form, "timerFilter").Enabled && !Field<bool>(form, "bUpdateTable")
+                   && !Field<bool>(form, "_isUpdating"));
         return form;
     }
 

@@ -95,6 +95,11 @@ public class JobTests
             Assert.Equal(9, Regex.Matches(File.ReadAllText(replyFile), "\"code\"").Count);
             Assert.Equal("1779", Reg.SettingValue_GET("CrewLabel_CrewCode", ""));
 
+            // A crew with no orders empties the list.
+            Find<TextBox>(form, "tbCrewCode").Text = "9999";
+            Find<Button>(form, "btnSearch").PerformClick();
+            Pump(() => Find<Label>(form, "lbResultCnt").Text == "(0)" && List(form).Items.Count == 0);
+
             GlobalApplication.UserApiKey = "wrong-key";
             Find<Button>(form, "btnSearch").PerformClick();
             Pump(() => Log(form).Contains("ERROR! - "));
@@ -175,6 +180,17 @@ public class JobTests
             Assert.Equal("READY", Item(form, "tslDeviceStatus").Text);
             Assert.EndsWith("Set Default Printer - LabelPrinter", Log(form));
             Assert.Contains("LabelPrinter", Run("lpstat", "-d"));
+
+            // A stopped queue is offline; with no printer chosen nothing happens.
+            Run("cupsdisable", "LabelPrinter");
+            try
+            {
+                Item(form, "tsbSelectPrinter").PerformClick();
+                Assert.Equal("OFFLINE", Item(form, "tslDeviceStatus").Text);
+            }
+            finally { Run("cupsenable", "LabelPrinter"); }
+            devices.SelectedIndex = -1;
+            Item(form, "tsbSelectPrinter").PerformClick();
         }
     }
 
@@ -219,6 +235,41 @@ public class JobTests
         string pdf = null;
         Pump(() => (pdf = Directory.Exists(pdfDir) ? Directory.GetFiles(pdfDir, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) >= started) : null) != null, 60000);
         Pump(() => Regex.IsMatch(Run("pdfinfo", pdf), @"Pages:\s+3"), 10000);
+
+        // Cancel in the progress dialog during the first label: no further label is drawn.
+        using (PrintLabelMainForm form = OpenWithOrders())
+        {
+            List(form).Items[0].Checked = List(form).Items[1].Checked = List(form).Items[3].Checked = true;
+            Field<PrintDocument>(form, "pd").PrintPage += (sender, e) =>
+            {
+                if (Field<bool>(form, "isPrinting")) Find<Button>(Field<Form>(form, "alert"), "btnCancel").PerformClick();
+            };
+            Call(form, "btnPrint_Click");
+            Assert.Equal(1, Field<int>(form, "_pageNum"));
+        }
+    }
+
+    [Fact]
+    public void TestForm_PrintsTwoPagesEachRun()
+    {
+        string folder = Directory.GetCurrentDirectory();
+        using (var form = new PrintDocumentExForm())
+        {
+            var document = Field<PrintDocument>(form, "printDocument1");
+            try
+            {
+                // The second run starts at the root folder, which has no parent.
+                foreach (string current in new[] { folder, "/" })
+                {
+                    Directory.SetCurrentDirectory(current);
+                    var preview = new PreviewPrintController();
+                    document.PrintController = preview;
+                    document.Print();
+                    Assert.Equal(2, preview.GetPreviewPageInfo().Length);
+                }
+            }
+            finally { Directory.SetCurrentDirectory(folder); }
+        }
     }
 
     [Fact]

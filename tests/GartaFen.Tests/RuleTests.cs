@@ -115,6 +115,8 @@ public class RuleTests
                         // The delivery labels end with the detail block.
                         bool detail = Enumerable.Range(0, 235).Any(x => Enumerable.Range(260, 200).Any(y => page.GetPixel(x, y).R < 128));
                         Assert.Equal(delivery, detail);
+                        // An order without a customer code draws too (the Thai collection label has no QR then).
+                        Call(form, delivery ? "DoDrawLabel_Deliver" : "DoDrawLabel_Collect", e, Order(delivery ? 801 : 201, customerCode: null));
                     }
                 }
         }
