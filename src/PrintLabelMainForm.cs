@@ -480,15 +480,7 @@ namespace GartaFen
                 Invoke(new MethodInvoker(updateTable));
                 return;
             }
-            // An empty order list empties the list view, so no earlier crew's orders stay in it.
-            if (mOrderArray.Count == 0)
-            {
-                lvList.Items.Clear();
-                printStatus("0 Items.");
-                lbSelCnt.Text = "0 Results.";
-                return;
-            }
-            
+            // An empty order list goes through the same rebuild, so no earlier crew's orders stay.
             ArrayList lvArray = new ArrayList();
             bool bContinue = true;
             foreach (OrderInfo oi in mOrderArray)
